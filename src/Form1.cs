@@ -1,0 +1,278 @@
+using DevExpress.LookAndFeel;
+using System;
+using System.Collections.Generic;
+using System.IO.Ports;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace MFRCAPP
+{
+    public partial class Form1 : Form
+    {
+        public Form1()
+        {
+            InitializeComponent();
+        }
+        SolmelorCommand command = new SolmelorCommand();
+        SerialPort sp = new SerialPort();
+        private Socket m_client = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
+        Thread clientThread = null;
+        public void TCPConnect()
+        {
+
+            string strServerIP = tcpremoteIp.IpAddressStr;
+            int iServerPort = Convert.ToInt32(remotePort.Text);
+
+            try
+            {
+                IPEndPoint abc = new IPEndPoint(IPAddress.Parse(strServerIP), iServerPort);
+                // Connect blocks the UI thread until the device answers or the attempt fails.
+                m_client.Connect(abc);
+
+                if (m_client.Connected == true)
+                {
+                    richLogText.Text = "Bağlantı başarı ile kuruldu";
+                }
+
+            }
+            catch (Exception hata)
+            {
+                richLogText.Text = "Bağlantı kurulamadı...";
+            }
+
+        }
+        private void StartRead()
+        {
+            #region Ethernet ReceiveData
+            // Each Receive returns at most 5 bytes. A longer frame from the reader arrives over
+            // several iterations and shows up as several rows.
+            Byte[] bytesReceived = new Byte[5];
+            // The endpoint is read once, before the loop. Every row shows the address and port of
+            // this connection.
+            IPEndPoint abc = (IPEndPoint)m_client.RemoteEndPoint;
+            IPAddress ip = abc.Address;
+
+            int nport = abc.Port;
+
+            while (true)
+            {
+                try
+                {
+                    int bytesRec = m_client.Receive(bytesReceived);
+                    if (bytesRec > 0)
+                    {
+                        // Only the bytes actually received are copied, so a short read is not
+                        // padded with stale bytes from the previous read.
+                        Byte[] msgRec = new Byte[bytesRec];
+                        System.Array.Copy(bytesReceived, msgRec, bytesRec);
+                        String tagNo = command.ByteArrayToHexString2(msgRec);
+                        // StartRead runs on a background thread, so the ListView is updated
+                        // through Invoke on the UI thread. The card number, time and endpoint are
+                        // captured before the call.
+                        this.Invoke(new EventHandler(delegate
+                        {
+                            DateTime now = DateTime.Now;
+                            // The row number is the current list length plus one, so numbering
+                            // starts at 1 and follows insertion order.
+                            listView1.Items.Add(new ListViewItem((listView1.Items.Count + 1).ToString())
+                            {
+                                SubItems = { tagNo, now.ToString(), ip.ToString() + "--" + nport.ToString() }
+                            });
+                        }));
+                    }
+                }
+                catch (Exception mesaj)
+                {
+                    // Any receive error ends the reader thread. Shutdown is attempted only while
+                    // the socket still reports a connection.
+                    if (m_client.Connected)
+                    {
+                        // disable sends/receives on the socket.
+                        m_client.Shutdown(SocketShutdown.Both);
+                        // close the socket, release resources 
+                        m_client.Close();
+                    }
+
+                    return;
+                }
+            }
+            #endregion
+        }
+
+        private void enabledPanel()
+        {
+            grBoxDeviceInfo.Enabled = true;
+
+            groupBox1.Enabled = true;
+            listView1.Enabled = true;
+
+            if (m_client.Connected)
+            {
+                btnConnect.Text = "Bağlandı";
+            }
+            if (sp.IsOpen)
+            {
+                btnConnect.Text = "Bağlandı";
+            }
+        }
+        private void btnConnect_Click(object sender, EventArgs e)
+        {
+            string strServerIP = tcpremoteIp.IpAddressStr;
+            int iServerPort = Convert.ToInt32(remotePort.Text);
+            try
+            {
+                if (rd_IP.Checked == true)
+                {
+                    TCPConnect();
+                    if (m_client.Connected == true)
+                    {
+                        enabledPanel();
+                        clientThread = new Thread(new ThreadStart(StartRead));
+                        // As a background thread, the reader does not keep the process alive after
+                        // the form closes.
+                        clientThread.IsBackground = true;
+                        clientThread.Start();
+                    }
+                }
+                if (rd_SerialPort.Checked == true)
+                {
+                    // The host side always opens at 115200, 8N1. The cmbBaudRate selection is not
+                    // read here.
+                    sp = new SerialPort(cbPorts.Text.ToString(), 115200, Parity.None, 8, StopBits.One);
+                    sp.Open();
+                    if (sp.IsOpen)
+                    {
+                        enabledPanel();
+                        richLogText.Text = "Bağlantı başarı ile kuruldu";
+                    }
+                    else
+                    {
+                        richLogText.Text = "Bağlantı başarısız !!!";
+                    }
+                }
+            }
+            catch (Exception)
+            {
+
+            }
+        }
+
+        private void toggleSwitchBuzzer_Toggled(object sender, EventArgs e)
+        {
+            // Both transports make the same call. The command object receives both the socket and
+            // the serial port.
+            if (rd_IP.Checked == true)
+            {
+                if (toggleSwitchBuzzer.IsOn == true)
+                {
+                    command.BuzzerOn(m_client, sp);
+                }
+                else
+                {
+                    command.BuzzerOff(m_client, sp);
+                }
+            }
+            if (rd_SerialPort.Checked == true)
+            {
+                if (toggleSwitchBuzzer.IsOn == true)
+                {
+                    command.BuzzerOn(m_client, sp);
+                }
+                else
+                {
+                    command.BuzzerOff(m_client, sp);
+                }
+            }
+
+        }
+
+        private void toggleSwitchRole_Toggled(object sender, EventArgs e)
+        {
+            if (rd_IP.Checked == true)
+            {
+                if (toggleSwitchRole.IsOn == true)
+                {
+                    command.RoleOn(m_client, sp);
+                }
+                else
+                {
+                    command.RoleOff(m_client, sp);
+                }
+            }
+            if (rd_SerialPort.Checked == true)
+            {
+                if (toggleSwitchRole.IsOn == true)
+                {
+                    command.RoleOn(m_client, sp);
+                }
+                else
+                {
+                    command.RoleOff(m_client, sp);
+                }
+            }
+        }
+
+        private void btnFirmwareVersion_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                // Only the socket is passed, so this reads over the network connection alone.
+                this.txtFirmwareVersion.Text = command.FirmwareVersion(m_client);
+            }
+            catch (Exception)
+            {
+
+                throw;
+            }
+        }
+
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            // The device and control panels stay disabled until enabledPanel runs after a
+            // successful connection.
+            grBoxDeviceInfo.Enabled = false;
+            groupBox1.Enabled = false;
+            listView1.Enabled = false;
+            cmbBaudRateSet.SelectedIndex = 3;
+        }
+
+        private void btnGetPorts_Click(object sender, EventArgs e)
+        {
+            string[] portList = SerialPort.GetPortNames();
+            this.cbPorts.Items.AddRange(portList);
+            if (cbPorts.Items.Count > 0)
+            {
+                cbPorts.SelectedIndex = 0;
+            }
+        }
+
+        private void timerEvents_Tick(object sender, EventArgs e)
+        {
+
+        }
+
+        private void btnBaudRate_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                // The reader takes the list index offset by 16. For example, index 3 (57600, the
+                // default set on load) gives 19 before the hex conversion.
+                string baudRate = command.DecToHex(Convert.ToInt32(cmbBaudRateSet.SelectedIndex + 16));
+                byte[] _txBaudRate = command.HexStringToByteArray2(baudRate);
+                command.SetBaudRate(m_client, sp, _txBaudRate);
+                richLogText.Text = "Baud Rate Set Başarılı";
+            }
+            catch (Exception)
+            {
+                richLogText.Text = "Baud Rate Set Başarısız";
+            }
+        }
+
+        private void btnWriteData_Click(object sender, EventArgs e)
+        {
+
+        }
+    }
+}
