@@ -60,7 +60,17 @@ namespace MFRCAPP
             {
                 try
                 {
-                    int bytesRec = m_client.Receive(bytesReceived);
+                    // Bytes are taken only under the lock on command, so that this thread leaves the
+                    // reader's answer to FirmwareVersion while it waits on the same socket.
+                    int bytesRec = 0;
+                    m_client.Poll(100000, SelectMode.SelectRead);
+                    lock (command)
+                    {
+                        if (m_client.Poll(0, SelectMode.SelectRead))
+                        {
+                            bytesRec = m_client.Receive(bytesReceived);
+                        }
+                    }
                     if (bytesRec > 0)
                     {
                         // Only the bytes actually received are copied, so a short read is not
@@ -138,9 +148,8 @@ namespace MFRCAPP
                 }
                 if (rd_SerialPort.Checked == true)
                 {
-                    // The host side always opens at 115200, 8N1. The cmbBaudRate selection is not
-                    // read here.
-                    sp = new SerialPort(cbPorts.Text.ToString(), 115200, Parity.None, 8, StopBits.One);
+                    // The host side opens at the rate chosen in cmbBaudRate (115200 unless changed), 8N1.
+                    sp = new SerialPort(cbPorts.Text.ToString(), Convert.ToInt32(cmbBaudRate.Text), Parity.None, 8, StopBits.One);
                     sp.Open();
                     if (sp.IsOpen)
                     {
@@ -219,7 +228,10 @@ namespace MFRCAPP
             try
             {
                 // Only the socket is passed, so this reads over the network connection alone.
-                this.txtFirmwareVersion.Text = command.FirmwareVersion(m_client);
+                lock (command)
+                {
+                    this.txtFirmwareVersion.Text = command.FirmwareVersion(m_client);
+                }
             }
             catch (Exception)
             {
@@ -236,6 +248,7 @@ namespace MFRCAPP
             groupBox1.Enabled = false;
             listView1.Enabled = false;
             cmbBaudRateSet.SelectedIndex = 3;
+            cmbBaudRate.SelectedIndex = 4;
         }
 
         private void btnGetPorts_Click(object sender, EventArgs e)
@@ -272,7 +285,15 @@ namespace MFRCAPP
 
         private void btnWriteData_Click(object sender, EventArgs e)
         {
-
+            try
+            {
+                command.MFRCWriteData(m_client, sp, System.Text.Encoding.ASCII.GetBytes(textBox1.Text));
+                richLogText.Text = "Veri Yazma Başarılı";
+            }
+            catch (Exception)
+            {
+                richLogText.Text = "Veri Yazma Başarısız";
+            }
         }
     }
 }

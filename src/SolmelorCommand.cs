@@ -277,12 +277,10 @@ namespace MFRCAPP
                 serialPort.Write(CRCMethod(Command), 0, CRCMethod(Command).Length);
             }
         }
-        public void MFRCWriteData(Socket client, System.IO.Ports.SerialPort serialPort)
+        public void MFRCWriteData(Socket client, System.IO.Ports.SerialPort serialPort, byte[] data)
         {
-            var data = new byte[1];
-            byte[] SetBaudRate = { };
-
-            var Command = SetBaudRate;
+            // The card data follows the header directly, and the checksum is added after it.
+            var Command = startdata.Concat<byte>(data).ToArray();
             if (client.Connected)
             {
                 client.Send(CRCMethod(Command));
@@ -311,9 +309,7 @@ namespace MFRCAPP
                 #region Socket Transaction Method
                 try
                 {
-                    // This goes through SendIPdata, which writes to m_client rather than the
-                    // client passed in.
-                    SendIPdata(Command);
+                    client.Send(Command);
 
                     // A single Receive of at most 1024 bytes; a reply split across packets is only
                     // read in part.
