@@ -107,6 +107,8 @@ public class Form1Tests : IDisposable
 
     void StartPty()
     {
+        File.Delete(Device);
+        File.Delete(PeerPath);
         socat = Process.Start(new ProcessStartInfo("socat",
             "pty,raw,echo=0,link=" + Device + " pty,raw,echo=0,link=" + PeerPath) { UseShellExecute = false });
         WaitFor(() => File.Exists(Device) && File.Exists(PeerPath));
