@@ -87,19 +87,18 @@ public class Form1Tests : IDisposable
 
     string Log => Field<RichTextBox>("richLogText").Text;
 
-    int StartTcpConnect()
+    void ClickConnect(int port)
     {
-        listener.Start();
-        int port = ((IPEndPoint)listener.LocalEndpoint).Port;
         Field<TextBox>("tcpremoteIp").Text = "127.0.0.1";
         Field<TextBox>("remotePort").Text = port.ToString();
         Click("btnConnect");
-        return port;
     }
 
     int ConnectTcp()
     {
-        int port = StartTcpConnect();
+        listener.Start();
+        int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+        ClickConnect(port);
         client = listener.AcceptTcpClient();
         peer = client.GetStream();
         return port;
@@ -154,15 +153,13 @@ public class Form1Tests : IDisposable
         listener.Start();
         int port = ((IPEndPoint)listener.LocalEndpoint).Port;
         listener.Stop();
-        Field<TextBox>("tcpremoteIp").Text = "127.0.0.1";
-        Field<TextBox>("remotePort").Text = port.ToString();
-        Click("btnConnect");
+        ClickConnect(port);
         Assert.Equal("Bağlantı kurulamadı...", Log);
         Assert.False(Field<GroupBox>("grBoxDeviceInfo").Enabled);
 
         listener = new TcpListener(IPAddress.Loopback, port);
         listener.Start();
-        Click("btnConnect");
+        ClickConnect(port);
         Assert.Equal("Bağlantı başarı ile kuruldu", Log);
         Assert.Equal("Bağlandı", Field<Control>("btnConnect").Text);
         Assert.True(Field<GroupBox>("grBoxDeviceInfo").Enabled);
