@@ -69,6 +69,12 @@ namespace MFRCAPP
                         if (m_client.Poll(0, SelectMode.SelectRead))
                         {
                             bytesRec = m_client.Receive(bytesReceived);
+                            // Readable with no bytes means the reader closed the connection, which
+                            // ends the thread like a receive error.
+                            if (bytesRec == 0)
+                            {
+                                throw new SocketException((int)SocketError.Disconnecting);
+                            }
                         }
                     }
                     if (bytesRec > 0)
@@ -104,6 +110,9 @@ namespace MFRCAPP
                         // close the socket, release resources 
                         m_client.Close();
                     }
+                    // A socket that has been connected can't connect again, so the next connect
+                    // gets a fresh one.
+                    m_client = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
 
                     return;
                 }
@@ -129,12 +138,14 @@ namespace MFRCAPP
         }
         private void btnConnect_Click(object sender, EventArgs e)
         {
-            string strServerIP = tcpremoteIp.IpAddressStr;
-            int iServerPort = Convert.ToInt32(remotePort.Text);
             try
             {
-                if (rd_IP.Checked == true)
+                // While the socket is connected, its reader thread is running and another connect
+                // would fail on it.
+                if (rd_IP.Checked == true && m_client.Connected == false)
                 {
+                    string strServerIP = tcpremoteIp.IpAddressStr;
+                    int iServerPort = Convert.ToInt32(remotePort.Text);
                     TCPConnect();
                     if (m_client.Connected == true)
                     {
@@ -148,6 +159,8 @@ namespace MFRCAPP
                 }
                 if (rd_SerialPort.Checked == true)
                 {
+                    // A port opened by an earlier connect is closed before the new one opens.
+                    sp.Close();
                     // The host side opens at the rate chosen in cmbBaudRate (115200 unless changed), 8N1.
                     sp = new SerialPort(cbPorts.Text.ToString(), Convert.ToInt32(cmbBaudRate.Text), Parity.None, 8, StopBits.One);
                     sp.Open();
@@ -164,7 +177,7 @@ namespace MFRCAPP
             }
             catch (Exception)
             {
-
+                richLogText.Text = "Bağlantı başarısız !!!";
             }
         }
 
@@ -254,6 +267,7 @@ namespace MFRCAPP
         private void btnGetPorts_Click(object sender, EventArgs e)
         {
             string[] portList = SerialPort.GetPortNames();
+            this.cbPorts.Items.Clear();
             this.cbPorts.Items.AddRange(portList);
             if (cbPorts.Items.Count > 0)
             {

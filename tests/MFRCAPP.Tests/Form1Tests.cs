@@ -165,6 +165,25 @@ public class Form1Tests : IDisposable
         Assert.True(Field<GroupBox>("grBoxDeviceInfo").Enabled);
         Assert.True(Field<GroupBox>("groupBox1").Enabled);
         Assert.True(Field<ListView>("listView1").Enabled);
+
+        var thread = Field<Thread>("clientThread");
+        Click("btnConnect");
+        Assert.Same(thread, Field<Thread>("clientThread"));
+        Assert.Equal("Bağlantı başarı ile kuruldu", Log);
+    }
+
+    [Fact]
+    public void WhenTheReaderClosesTheConnectionReadingEndsAndConnectWorksAgain()
+    {
+        int port = ConnectTcp();
+        client.Close();
+        WaitFor(() => !Field<Thread>("clientThread").IsAlive);
+
+        ClickConnect(port);
+        Assert.Equal("Bağlantı başarı ile kuruldu", Log);
+        client = listener.AcceptTcpClient();
+        client.GetStream().Write(new byte[] { 0xDE, 0xAD }, 0, 2);
+        WaitFor(() => Field<ListView>("listView1").Items.Count == 1);
     }
 
     [Fact]
@@ -206,6 +225,11 @@ public class Form1Tests : IDisposable
         Assert.True(Field<SerialPort>("sp").IsOpen);
         Assert.Equal(9600, Field<SerialPort>("sp").BaudRate);
         Assert.True(Field<GroupBox>("groupBox1").Enabled);
+
+        var first = Field<SerialPort>("sp");
+        Click("btnConnect");
+        Assert.False(first.IsOpen);
+        Assert.True(Field<SerialPort>("sp").IsOpen);
     }
 
     [Fact]
