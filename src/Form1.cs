@@ -27,9 +27,9 @@ namespace MFRCAPP
 
             try
             {
-                IPEndPoint abc = new IPEndPoint(IPAddress.Parse(strServerIP), iServerPort);
+                IPEndPoint remoteEndPoint = new IPEndPoint(IPAddress.Parse(strServerIP), iServerPort);
                 // Connect blocks the UI thread until the device answers or the attempt fails.
-                m_client.Connect(abc);
+                m_client.Connect(remoteEndPoint);
 
                 if (m_client.Connected == true)
                 {
@@ -51,10 +51,10 @@ namespace MFRCAPP
             Byte[] bytesReceived = new Byte[5];
             // The endpoint is read once, before the loop. Every row shows the address and port of
             // this connection.
-            IPEndPoint abc = (IPEndPoint)m_client.RemoteEndPoint;
-            IPAddress ip = abc.Address;
+            IPEndPoint remoteEndPoint = (IPEndPoint)m_client.RemoteEndPoint;
+            IPAddress ip = remoteEndPoint.Address;
 
-            int nport = abc.Port;
+            int nport = remoteEndPoint.Port;
 
             while (true)
             {

@@ -165,12 +165,12 @@ namespace MFRCAPP
         private byte[] CRCMethod(byte[] byt)
         {
             var hexString = ByteArrayToHexString(byt);
-            int intzxx = Convert.ToInt32(CheckCRC(hexString));
+            int crc = Convert.ToInt32(CheckCRC(hexString));
             // DecToHex gives the digits most significant first plus a trailing space, so Trim and
             // PadLeft(4) yield exactly two bytes in big-endian order. For example, a CRC of 0x1234
             // becomes "1234" and then { 0x12, 0x34 }; a CRC of 0 becomes " ", then "", then
             // "0000".
-            byte[] returnbyte = HexStringToByteArray(DecToHex(intzxx).Trim().PadLeft(4, '0'));
+            byte[] returnbyte = HexStringToByteArray(DecToHex(crc).Trim().PadLeft(4, '0'));
 
             // arraylist keeps every checksum byte from earlier calls, so only its last two entries
             // belong to this frame.
@@ -181,14 +181,14 @@ namespace MFRCAPP
 
             // The last entry is the low-order byte of the CRC, so the frame ends low byte first.
             // For 0x1234 the frame ends 0x34, 0x12.
-            int getHI = arraylist.Count - 1; // high byte
-            int getLO = arraylist.Count - 2; // low byte
+            int lowByteIndex = arraylist.Count - 1;
+            int highByteIndex = arraylist.Count - 2;
 
-            var hi = new byte[] { Convert.ToByte(arraylist[getHI]) };
-            var LO = new byte[] { Convert.ToByte(arraylist[getLO]) };
+            var lowByte = new byte[] { Convert.ToByte(arraylist[lowByteIndex]) };
+            var highByte = new byte[] { Convert.ToByte(arraylist[highByteIndex]) };
             // Frame layout: command bytes, then the two checksum bytes. For 0x1234 that is ...,
             // 0x34, 0x12.
-            var total = SolmelorCommand.ConcatArrays<byte>(byt, hi, LO);
+            var total = SolmelorCommand.ConcatArrays<byte>(byt, lowByte, highByte);
             return total;
 
         }
