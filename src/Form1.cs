@@ -162,7 +162,7 @@ namespace MFRCAPP
                     // A port opened by an earlier connect is closed before the new one opens.
                     sp.Close();
                     // The host side opens at the rate chosen in cmbBaudRate (115200 unless changed), 8N1.
-                    sp = new SerialPort(cbPorts.Text.ToString(), Convert.ToInt32(cmbBaudRate.Text), Parity.None, 8, StopBits.One);
+                    sp = new SerialPort(cbPorts.Text, Convert.ToInt32(cmbBaudRate.Text), Parity.None, 8, StopBits.One);
                     sp.Open();
                     if (sp.IsOpen)
                     {
@@ -286,7 +286,7 @@ namespace MFRCAPP
             {
                 // The reader takes the list index offset by 16. For example, index 3 (57600, the
                 // default set on load) gives 19 before the hex conversion.
-                string baudRate = command.DecToHex(Convert.ToInt32(cmbBaudRateSet.SelectedIndex + 16));
+                string baudRate = command.DecToHex(cmbBaudRateSet.SelectedIndex + 16);
                 byte[] _txBaudRate = command.HexStringToByteArray2(baudRate);
                 command.SetBaudRate(m_client, sp, _txBaudRate);
                 richLogText.Text = "Baud Rate Set Başarılı";

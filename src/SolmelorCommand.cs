@@ -69,7 +69,7 @@ namespace MFRCAPP
             s = s.Replace(" ", "");
             byte[] buffer = new byte[s.Length / 2];
             for (int i = 0; i < s.Length; i += 2)
-                buffer[i / 2] = (byte)Convert.ToByte(s.Substring(i, 2), 16);
+                buffer[i / 2] = Convert.ToByte(s.Substring(i, 2), 16);
             return buffer;
         }
         public byte[] HexStringToByteArray2(string s)
@@ -77,7 +77,7 @@ namespace MFRCAPP
             s = s.Replace(" ", "");
             byte[] buffer = new byte[s.Length / 2];
             for (int i = 0; i < s.Length; i += 2)
-                buffer[i / 2] = (byte)Convert.ToByte(s.Substring(i, 2), 16);
+                buffer[i / 2] = Convert.ToByte(s.Substring(i, 2), 16);
             return buffer;
         }
 
@@ -92,7 +92,7 @@ namespace MFRCAPP
             // Bits are processed least significant first, which is why the register shifts right.
             for (n = 0; n <= buf.Length - 1; n++)
             {
-                crc ^= (ushort)(buf[n]); // 16-bit xor
+                crc ^= buf[n]; // 16-bit xor
                 for (i = 0; i < 8; i++)  // loop each bit
                 {
                     if ((crc & 1) != 0)  // check lsb
@@ -157,7 +157,7 @@ namespace MFRCAPP
             for (int i = 0; i < hexString.Length; i = i + 2)
             {
                 string data = hexString.Substring(i, 2);
-                sb.Append(Convert.ToString(Convert.ToChar(int.Parse(hexString.Substring(i, 2), System.Globalization.NumberStyles.HexNumber))));
+                sb.Append(Convert.ToChar(int.Parse(hexString.Substring(i, 2), System.Globalization.NumberStyles.HexNumber)));
             }
             return sb.ToString();
         }
@@ -165,7 +165,7 @@ namespace MFRCAPP
         private byte[] CRCMethod(byte[] byt)
         {
             var hexString = ByteArrayToHexString(byt);
-            int crc = Convert.ToInt32(CheckCRC(hexString));
+            int crc = CheckCRC(hexString);
             // DecToHex gives the digits most significant first plus a trailing space, so Trim and
             // PadLeft(4) yield exactly two bytes in big-endian order. For example, a CRC of 0x1234
             // becomes "1234" and then { 0x12, 0x34 }; a CRC of 0 becomes " ", then "", then
@@ -206,7 +206,7 @@ namespace MFRCAPP
         {
             // The five header bytes match startdata. 0xA1 selects the buzzer, and 15 switches it
             // on where 0 switches it off.
-            byte[] BuzzerON = { 0x24, 0x24, 0x41, 0x3E, 0x3E, 0xA1, (byte)15 };
+            byte[] BuzzerON = { 0x24, 0x24, 0x41, 0x3E, 0x3E, 0xA1, 15 };
             var Command = BuzzerON;
             if (client.Connected)
             {
@@ -222,7 +222,7 @@ namespace MFRCAPP
         // buzzer off
         public void BuzzerOff(Socket client, System.IO.Ports.SerialPort serialPort)
         {
-            byte[] BuzzerOff = { 0x24, 0x24, 0x41, 0x3E, 0x3E, 0xA1, (byte)0 };
+            byte[] BuzzerOff = { 0x24, 0x24, 0x41, 0x3E, 0x3E, 0xA1, 0 };
             var Command = BuzzerOff;
             if (client.Connected)
             {
@@ -236,7 +236,7 @@ namespace MFRCAPP
         public void RoleOn(Socket client, System.IO.Ports.SerialPort serialPort)
         {
             // 0xA2 selects the relay, with the same 15 for on and 0 for off as the buzzer.
-            byte[] RoleOn = { 0x24, 0x24, 0x41, 0x3E, 0x3E, 0xA2, (byte)15 };
+            byte[] RoleOn = { 0x24, 0x24, 0x41, 0x3E, 0x3E, 0xA2, 15 };
             var Command = RoleOn;
             if (client.Connected)
             {
@@ -249,7 +249,7 @@ namespace MFRCAPP
         }
         public void RoleOff(Socket client, System.IO.Ports.SerialPort serialPort)
         {
-            byte[] RoleOff = { 0x24, 0x24, 0x41, 0x3E, 0x3E, 0xA2, (byte)0 };
+            byte[] RoleOff = { 0x24, 0x24, 0x41, 0x3E, 0x3E, 0xA2, 0 };
             var Command = RoleOff;
             if (client.Connected)
             {
@@ -330,7 +330,7 @@ namespace MFRCAPP
                 #endregion
             }
             // Returns an empty string when the client is not connected or nothing was received.
-            return FromHextoAsciString(strHexReceived).ToString();
+            return FromHextoAsciString(strHexReceived);
 
         }
         #endregion
