@@ -144,8 +144,6 @@ namespace MFRCAPP
                 // would fail on it.
                 if (rd_IP.Checked == true && m_client.Connected == false)
                 {
-                    string strServerIP = tcpremoteIp.IpAddressStr;
-                    int iServerPort = Convert.ToInt32(remotePort.Text);
                     TCPConnect();
                     if (m_client.Connected == true)
                     {

@@ -84,7 +84,6 @@ namespace MFRCAPP
         private static int CheckCRC(string s)
         {
             int n, i;
-            byte lo, hi;
             byte[] buf = HexStringToByteArray(s);
             // CRC-16 with the reflected polynomial 0x8408, start value 0xFFFF and no final XOR;
             // the int returned is always in 0..0xFFFF.
@@ -101,8 +100,6 @@ namespace MFRCAPP
                         crc >>= 1;                   // just shift right
                 }
             }
-            lo = Convert.ToByte(crc & 0xff); //low byte of CRC
-            hi = Convert.ToByte((crc >> 8) & 0xff); //high byte of CRC
             return crc;
         }
 
@@ -156,7 +153,6 @@ namespace MFRCAPP
             // throws.
             for (int i = 0; i < hexString.Length; i = i + 2)
             {
-                string data = hexString.Substring(i, 2);
                 sb.Append(Convert.ToChar(int.Parse(hexString.Substring(i, 2), System.Globalization.NumberStyles.HexNumber)));
             }
             return sb.ToString();
@@ -188,8 +184,7 @@ namespace MFRCAPP
             var highByte = new byte[] { Convert.ToByte(arraylist[highByteIndex]) };
             // Frame layout: command bytes, then the two checksum bytes. For 0x1234 that is ...,
             // 0x34, 0x12.
-            var total = SolmelorCommand.ConcatArrays<byte>(byt, lowByte, highByte);
-            return total;
+            return SolmelorCommand.ConcatArrays<byte>(byt, lowByte, highByte);
 
         }
         // IP command send message check if connected to client
@@ -206,8 +201,7 @@ namespace MFRCAPP
         {
             // The five header bytes match startdata. 0xA1 selects the buzzer, and 15 switches it
             // on where 0 switches it off.
-            byte[] BuzzerON = { 0x24, 0x24, 0x41, 0x3E, 0x3E, 0xA1, 15 };
-            var Command = BuzzerON;
+            byte[] Command = { 0x24, 0x24, 0x41, 0x3E, 0x3E, 0xA1, 15 };
             if (client.Connected)
             {
                 client.Send(CRCMethod(Command));
@@ -216,28 +210,26 @@ namespace MFRCAPP
             {
                 // CRCMethod is called on each use. Each call rebuilds the same frame and adds two
                 // more bytes to arraylist.
-                serialPort.Write(CRCMethod(Command), 0, CRCMethod(Command).Length); ;
+                serialPort.Write(CRCMethod(Command), 0, CRCMethod(Command).Length);
             }
         }
         // buzzer off
         public void BuzzerOff(Socket client, System.IO.Ports.SerialPort serialPort)
         {
-            byte[] BuzzerOff = { 0x24, 0x24, 0x41, 0x3E, 0x3E, 0xA1, 0 };
-            var Command = BuzzerOff;
+            byte[] Command = { 0x24, 0x24, 0x41, 0x3E, 0x3E, 0xA1, 0 };
             if (client.Connected)
             {
                 client.Send(CRCMethod(Command));
             }
             if (serialPort.IsOpen)
             {
-                serialPort.Write(CRCMethod(Command), 0, CRCMethod(Command).Length); ;
+                serialPort.Write(CRCMethod(Command), 0, CRCMethod(Command).Length);
             }
         }
         public void RoleOn(Socket client, System.IO.Ports.SerialPort serialPort)
         {
             // 0xA2 selects the relay, with the same 15 for on and 0 for off as the buzzer.
-            byte[] RoleOn = { 0x24, 0x24, 0x41, 0x3E, 0x3E, 0xA2, 15 };
-            var Command = RoleOn;
+            byte[] Command = { 0x24, 0x24, 0x41, 0x3E, 0x3E, 0xA2, 15 };
             if (client.Connected)
             {
                 client.Send(CRCMethod(Command));
@@ -249,8 +241,7 @@ namespace MFRCAPP
         }
         public void RoleOff(Socket client, System.IO.Ports.SerialPort serialPort)
         {
-            byte[] RoleOff = { 0x24, 0x24, 0x41, 0x3E, 0x3E, 0xA2, 0 };
-            var Command = RoleOff;
+            byte[] Command = { 0x24, 0x24, 0x41, 0x3E, 0x3E, 0xA2, 0 };
             if (client.Connected)
             {
                 client.Send(CRCMethod(Command));
@@ -266,8 +257,7 @@ namespace MFRCAPP
 
             // The caller's bytes follow opcode 0xB0 directly, and the checksum is added after
             // them.
-            var re = SetBaudRate.Concat<byte>(data);
-            var Command = re.ToArray();
+            var Command = SetBaudRate.Concat<byte>(data).ToArray();
             if (client.Connected)
             {
                 client.Send(CRCMethod(Command));
@@ -302,8 +292,7 @@ namespace MFRCAPP
 
             // This request is the header plus messagestart with no checksum appended, unlike the
             // other commands.
-            var re = startdata.Concat(messagestart);
-            var Command = re.ToArray();
+            var Command = startdata.Concat(messagestart).ToArray();
             if (client.Connected)
             {
                 #region Socket Transaction Method
@@ -320,7 +309,6 @@ namespace MFRCAPP
                         byte[] rc = new byte[bytesRec];
                         Array.Copy(Bytes, rc, bytesRec);
                         strHexReceived = ByteArrayToHexString(rc);
-                        FromHextoAsciString(strHexReceived).ToString(); ;
                     }
                 }
                 catch (Exception e)
