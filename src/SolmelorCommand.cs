@@ -199,9 +199,9 @@ namespace MFRCAPP
         // buzzer on
         public void BuzzerOn(Socket client, System.IO.Ports.SerialPort serialPort)
         {
-            // The five header bytes match startdata. 0xA1 selects the buzzer, and 15 switches it
-            // on where 0 switches it off.
-            byte[] Command = { 0x24, 0x24, 0x41, 0x3E, 0x3E, 0xA1, 15 };
+            // After the startdata header, 0xA1 selects the buzzer, and 15 switches it on where 0
+            // switches it off.
+            byte[] Command = startdata.Concat(new byte[] { 0xA1, 15 }).ToArray();
             if (client.Connected)
             {
                 client.Send(CRCMethod(Command));
@@ -216,7 +216,7 @@ namespace MFRCAPP
         // buzzer off
         public void BuzzerOff(Socket client, System.IO.Ports.SerialPort serialPort)
         {
-            byte[] Command = { 0x24, 0x24, 0x41, 0x3E, 0x3E, 0xA1, 0 };
+            byte[] Command = startdata.Concat(new byte[] { 0xA1, 0 }).ToArray();
             if (client.Connected)
             {
                 client.Send(CRCMethod(Command));
@@ -229,7 +229,7 @@ namespace MFRCAPP
         public void RoleOn(Socket client, System.IO.Ports.SerialPort serialPort)
         {
             // 0xA2 selects the relay, with the same 15 for on and 0 for off as the buzzer.
-            byte[] Command = { 0x24, 0x24, 0x41, 0x3E, 0x3E, 0xA2, 15 };
+            byte[] Command = startdata.Concat(new byte[] { 0xA2, 15 }).ToArray();
             if (client.Connected)
             {
                 client.Send(CRCMethod(Command));
@@ -241,7 +241,7 @@ namespace MFRCAPP
         }
         public void RoleOff(Socket client, System.IO.Ports.SerialPort serialPort)
         {
-            byte[] Command = { 0x24, 0x24, 0x41, 0x3E, 0x3E, 0xA2, 0 };
+            byte[] Command = startdata.Concat(new byte[] { 0xA2, 0 }).ToArray();
             if (client.Connected)
             {
                 client.Send(CRCMethod(Command));
@@ -253,7 +253,7 @@ namespace MFRCAPP
         }
         public void SetBaudRate(Socket client, System.IO.Ports.SerialPort serialPort, byte[] data)
         {
-            byte[] SetBaudRate = { 0x24, 0x24, 0x41, 0x3E, 0x3E, 0xB0 };
+            byte[] SetBaudRate = startdata.Concat(new byte[] { 0xB0 }).ToArray();
 
             // The caller's bytes follow opcode 0xB0 directly, and the checksum is added after
             // them.
