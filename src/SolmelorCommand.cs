@@ -253,11 +253,9 @@ namespace MFRCAPP
         }
         public void SetBaudRate(Socket client, System.IO.Ports.SerialPort serialPort, byte[] data)
         {
-            byte[] SetBaudRate = startdata.Concat(new byte[] { 0xB0 }).ToArray();
-
             // The caller's bytes follow opcode 0xB0 directly, and the checksum is added after
             // them.
-            var Command = SetBaudRate.Concat<byte>(data).ToArray();
+            var Command = startdata.Concat(new byte[] { 0xB0 }).Concat(data).ToArray();
             if (client.Connected)
             {
                 client.Send(CRCMethod(Command));
